@@ -8,7 +8,7 @@ namespace SolbeNex
 	{
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new System.Data.Linq.Mapping.AttributeMappingSource();
 	    public DataClasses1DataContext() : 
-	base(global::SolbeNex.Properties.Settings.Default.RaldavikDBConnectionString, mappingSource)
+	base(global::SolbeNex.Properties.Settings.Default.ChikiDBConnectionString, mappingSource)
 		{
 		}
 		public DataClasses1DataContext(string connection) : 
