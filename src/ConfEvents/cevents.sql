@@ -1,0 +1,23 @@
+CREATE TABLE IF NOT EXISTS eventos (
+	Id INTEGER PRIMARY KEY,
+	nombre NVARCHAR(255),
+	sede NVARCHAR(255),
+	cliente INT,
+	imagen NVARCHAR(255),
+	bloqueada BIT NOT NULL,
+	direccion NVARCHAR(255),
+	poblacion NVARCHAR(255),
+	provincia NVARCHAR(255),
+	cp NVARCHAR(8),
+	contacto NVARCHAR(255),
+	email NVARCHAR(255),
+	web NVARCHAR(255),
+	fInicio DATETIME,
+	fFin DATETIME,
+	hInicio DATETIME,
+	hFin DATETIME,
+	notas NTEXT,
+	finalizado BIT NOT NULL,
+	coordinador BIT NOT NULL,
+	acciones NTEXT
+);
