@@ -141,6 +141,10 @@ namespace Tests
 			var client = new Personas_Client { Codi = 9, Personas = person };
 			Assert.Same(client, person.Personas_Client);
 			Assert.Equal(9, person.Id);
+			var booking = new Productes_Reserva { Personas = person };
+			Assert.Contains(booking, person.Productes_Reservas);
+			Assert.Equal(9, booking.Persona_id);
+			Assert.Equal(9, new Tiquets { Personas = person }.Client_id);
 			person.Personas_Client = null;
 			Assert.Null(client.Personas);
 			Assert.Equal(0, person.Id);
