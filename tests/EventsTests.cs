@@ -31,5 +31,28 @@ namespace Tests
 				Assert.Equal(notes, open[1].notas);
 			}
 		}
+
+		[Fact]
+		public void EventsAreAddedChangedAndRemoved()
+		{
+			string connection = Database.New("cevents.sql");
+			using (var db = new DataClasses1DataContext(connection))
+			{
+				var added = new eventos { nombre = "Added", fInicio = new DateTime(2026, 5, 1) };
+				db.eventos.InsertOnSubmit(added);
+				db.SubmitChanges();
+				Assert.NotEqual(0, added.Id);
+				added.finalizado = true;
+				db.SubmitChanges();
+			}
+			using (var db = new DataClasses1DataContext(connection))
+			{
+				var read = db.eventos.Single();
+				Assert.True(read.finalizado);
+				db.eventos.DeleteOnSubmit(read);
+				db.SubmitChanges();
+				Assert.Empty(db.eventos);
+			}
+		}
 	}
 }

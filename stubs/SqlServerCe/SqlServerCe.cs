@@ -109,7 +109,8 @@ namespace System.Data.SqlServerCe
 
 	public sealed class SqlCeCommand : DbCommand
 	{
-		// SQLite has no schemas, and writes "SELECT TOP (n) ..." as "SELECT ... LIMIT n".
+		// SQLite has no schemas, writes "SELECT TOP (n) ..." as "SELECT ... LIMIT n"
+		// and reads the key of the last insert with last_insert_rowid().
 		private static readonly Regex schema = new Regex(@"\[dbo\]\.");
 
 		private static readonly Regex top = new Regex(@"^SELECT TOP \(([^)]+)\) (.*)$", RegexOptions.Singleline);
@@ -180,7 +181,7 @@ namespace System.Data.SqlServerCe
 
 		private SqliteCommand Translated()
 		{
-			this.command.CommandText = top.Replace(schema.Replace(this.CommandText, ""), "SELECT $2 LIMIT $1");
+			this.command.CommandText = top.Replace(schema.Replace(this.CommandText, ""), "SELECT $2 LIMIT $1").Replace("CONVERT(Int,@@IDENTITY)", "last_insert_rowid()");
 			return this.command;
 		}
 
